@@ -30,7 +30,8 @@ namespace n__n_r___Sorusu
             for (; ; )
             {
                 Console.Write("Lütfen N Sayısını Giriniz: ");
-                x = Convert.ToInt32(Console.ReadLine());
+                try { x = Convert.ToInt32(Console.ReadLine()); }
+                catch (Exception e) when (e is FormatException || e is OverflowException) { continue; }
                 // Only non-negative input leaves the loop, which keeps both recursions
                 // terminating.
                 if (x >= 0) { break; }

@@ -8,7 +8,7 @@ namespace n__n_r___Sorusu.Tests
     {
         // The program runs in a pseudo-terminal from script, since Console.ReadKey needs one.
         [Fact]
-        public void RefusesNegativeThenPrintsSumFactorialAndProduct()
+        public void AsksAgainOnBadOrNegativeInputThenPrintsSumFactorialAndProduct()
         {
             var start = new ProcessStartInfo("script", "-qec \"dotnet n__n_r___Sorusu.dll\" /dev/null")
             {
@@ -17,7 +17,7 @@ namespace n__n_r___Sorusu.Tests
                 RedirectStandardOutput = true,
             };
             using var process = Process.Start(start);
-            process.StandardInput.Write("-3\n5\nx");
+            process.StandardInput.Write("abc\n99999999999\n-3\n5\nx");
             process.StandardInput.Flush();
             string output = process.StandardOutput.ReadToEnd();
             Assert.True(process.WaitForExit(30000));
