@@ -6,23 +6,23 @@ namespace n__n_r___Sorusu
     {
         /// <summary>
         /// Returns double so large N does not overflow int; the product is exact only while it fits
-        /// in a double's 53-bit mantissa. Requires say1 &gt;= 0, since a negative value never
+        /// in a double's 53-bit mantissa. Requires sayi &gt;= 0, since a negative value never
         /// reaches the base case.
         /// </summary>
-        static double Faktoriyel(int say1)
+        static double Faktoriyel(int sayi)
         {
-            if (say1 == 0)
+            if (sayi == 0)
                 return 1;
             else
-                return say1 * Faktoriyel(say1 - 1);
+                return sayi * Faktoriyel(sayi - 1);
         }
-        static double Topla(int say2)
+        static double Topla(int sayi)
         {
             // Base case 0 makes Topla(3) = 3+2+1+0 = 6.
-            if (say2 == 0)
+            if (sayi == 0)
                 return 0;
             else
-                return say2 + Topla(say2 - 1);
+                return sayi + Topla(sayi - 1);
         }
         static void Main(string[] args)
         {
