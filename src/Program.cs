@@ -39,7 +39,7 @@ namespace n__n_r___Sorusu
             }
             double toplam = Topla(x);
             double faktoriyel = Faktoriyel(x);
-            double sonuc = Topla(x) * Faktoriyel(x);
+            double sonuc = toplam * faktoriyel;
             Console.WriteLine("0 ' dan {0} ' a kadar Sayıların toplamı= {1}", x, toplam);
             Console.WriteLine("1 ' dan {0} ' a kadar Sayıların çarpımı= {1}", x, faktoriyel);
             Console.WriteLine("İşleminizin Sonucu ise={0}", sonuc);
